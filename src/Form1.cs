@@ -532,7 +532,7 @@ namespace BL280
                     ",GprsFreeOffline:" + entity.basicRoot.MSG.GprsFreeOffline + ",GprsRetryCnt:" + entity.basicRoot.MSG.GprsRetryCnt + ",GprsRegDat:" + entity.basicRoot.MSG.GprsRegDat +
                     ",GprsServerAckReg:" + entity.basicRoot.MSG.GprsServerAckReg + ",GprsServerKickOff:" + entity.basicRoot.MSG.GprsServerKickOff + ",GprsHeartCont:" + entity.basicRoot.MSG.GprsHeartCont +
                     ",GprsServerAckHeart:" + entity.basicRoot.MSG.GprsServerAckHeart + ",GprsDatType:" + entity.basicRoot.MSG.GprsDatType + ",GprsRegMode:" + entity.basicRoot.MSG.GprsRegMode.ToString() +
-                    ",Rj45Mode:" + entity.basicRoot.MSG.Rj45Mode.ToString() + ",Dhcp:" + entity.basicRoot.MSG.Dhcp + ",LocalIp:" + entity.basicRoot.MSG.LocalIp +
+                    ",Rj45Mode:" + entity.basicRoot.MSG.Rj45Mode.ToString() + ",Dhcp:" + entity.basicRoot.MSG.DhcpEnabled + ",LocalIp:" + entity.basicRoot.MSG.LocalIp +
                     ",LocalPort:" + System.Convert.ToInt16(entity.basicRoot.MSG.LocalPort) + ",SubNetMask:" + entity.basicRoot.MSG.SubNetMask + ",GateIp:" + entity.basicRoot.MSG.GateIp +
                     ",DNSIP1:" + entity.basicRoot.MSG.DNSIP1 + ",DNSIP2:" + entity.basicRoot.MSG.DNSIP2 + ",EthTarIP:" + entity.basicRoot.MSG.EthTarIP +
                     ",EthTarTCPPort:" + entity.basicRoot.MSG.EthTarTCPPort + ",EthBeatHeart:" + entity.basicRoot.MSG.EthBeatHeart + ",EthFreeOffline:" + entity.basicRoot.MSG.EthFreeoffline +

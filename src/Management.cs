@@ -1,0 +1,25 @@
+using System;
+using System.IO.Ports;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace BL280
+{
+    public partial class Management : Form
+    {
+        public static Thread thread;
+        DeviceHelper pub = new DeviceHelper();
+
+        public Management()
+        {
+            InitializeComponent();
+            ChangePageLanguage(DeviceHelper.LanguageMode);
+        }
+
+        //true：中文；false：English
+        public void ChangePageLanguage(bool mode)
+        {
+            this.Font = pub.GetFont();
+        }
+    }
+}
