@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace BL280.Tests
 {
@@ -19,6 +24,12 @@ namespace BL280.Tests
         public static List<string> StartMessages;
         //按钮：1 第一个（确定/是），2 第二个（否）
         public static int Answer = 1;
+        //文件对话框的回答（完整路径）
+        public static string FileAnswer;
+        public static string AboutSite;
+        //网关替身的状态文件与程序一端的串口（stubs/gateway.sh 设置）
+        public static readonly string StatePath = Environment.GetEnvironmentVariable("BL280_STATE");
+        public static readonly string Port = Path.Combine(Path.GetDirectoryName(StatePath ?? "."), "ttyBL280");
 
         public static Form1 Form
         {
@@ -52,16 +63,63 @@ namespace BL280.Tests
 
         static void Answer_Dialogs()
         {
-            foreach (var box in Application.OpenForms.OfType<MessageBoxEx>().ToList())
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
             {
-                lock (Messages) Messages.Add(Get<Label>(box, "msgLabel").Text);
-                Get<Button>(box, "button" + Answer).PerformClick();
+                if (open is MessageBoxEx)
+                {
+                    lock (Messages) Messages.Add(Get<Label>(open, "msgLabel").Text);
+                    Get<Button>(open, "button" + Answer).PerformClick();
+                }
+                else if (open is About)
+                {
+                    AboutSite = Get<Label>(open, "siteLabel").Text;
+                    open.Close();
+                }
+                else if (open.GetType().Name == "DialogForm" && FileAnswer != null)
+                {
+                    object dialog = Get<object>(open, "owner");
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = FileAnswer;
+                    FileAnswer = null;
+                    Get<Button>(dialog, "openSaveButton").PerformClick();
+                }
             }
         }
 
         public static T Get<T>(object owner, string field)
         {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static);
+                if (info != null) return (T)info.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        public static T Control<T>(string field) { return Get<T>(Form, field); }
+
+        public static List<string> Click(string field)
+        {
+            return Run(() =>
+            {
+                object item = Get<object>(Form, field);
+                if (item is ToolStripItem) ((ToolStripItem)item).PerformClick(); else ((Button)item).PerformClick();
+            });
+        }
+
+        /// <summary>Picks the stand-in's port, enters the password and presses 密码验证.</summary>
+        public static List<string> Login(string password = "1234")
+        {
+            Run(() =>
+            {
+                Control<ComboBox>("serialPortBox").Text = Port;
+                Control<TextBox>("serialPwd").Text = password;
+            });
+            return Click("CheckPwdbtn");
+        }
+
+        public static JObject Settings
+        {
+            get { return (JObject)JObject.Parse(File.ReadAllText(StatePath))["settings"]; }
         }
 
         /// <summary>Runs the action on the UI thread and returns the messages it showed.</summary>
