@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Newtonsoft.Json;
@@ -104,6 +105,30 @@ namespace BL280
             combo.Items.Clear();
             combo.Items.AddRange(objects);
             combo.SelectedIndex = index;
+        }
+
+        /// <summary>
+        /// 页面控件与网关参数绑定：显示属性的值，每次修改立即写回。ComboBox 对应整数属性的
+        /// SelectedIndex，其它控件对应 Text（整数属性只接受整数）。msg 为 null 时控件保持为空。
+        /// </summary>
+        public static void Bind(object msg, Control box, string name)
+        {
+            if (msg == null) return;
+            PropertyInfo prop = msg.GetType().GetProperty(name);
+            ComboBox combo = box as ComboBox;
+            if (combo != null)
+            {
+                combo.SelectedIndex = (int)prop.GetValue(msg, null);
+                combo.SelectedIndexChanged += (s, e) => { if (combo.SelectedIndex >= 0) prop.SetValue(msg, combo.SelectedIndex, null); };
+                return;
+            }
+            box.Text = Convert.ToString(prop.GetValue(msg, null));
+            box.TextChanged += (s, e) =>
+            {
+                int num;
+                if (prop.PropertyType == typeof(string)) prop.SetValue(msg, box.Text, null);
+                else if (int.TryParse(box.Text, out num)) prop.SetValue(msg, num, null);
+            };
         }
 
         //读写配置文件

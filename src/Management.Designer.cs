@@ -27,9 +27,8 @@ namespace BL280
             // 
             // Management
             // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.ClientSize = new System.Drawing.Size(984, 556);
+            this.ClientSize = new System.Drawing.Size(992, 566);
             this.Name = "Management";
             this.ResumeLayout(false);
 

@@ -93,6 +93,7 @@ namespace BL280.Tests
             Ui.FileAnswer = file;
             Assert.Empty(Ui.Click("toolStripMenuItem3"));
             Assert.Equal("导出的网关", Msg.DeviceName);
+            Assert.Equal("导出的网关", Ui.Get<TextBox>(Ui.Control<TabPage>("tabPage1").Controls[0], "deviceNameBox").Text);
             Assert.Equal(9, Form1.regionIndex);
             Assert.Equal("5678", Msg.password);
 

@@ -117,6 +117,13 @@ namespace BL280.Tests
             return Click("CheckPwdbtn");
         }
 
+        /// <summary>Shows tab index as the user would and returns the page Form1 put on it.</summary>
+        public static T Page<T>(int index) where T : Form
+        {
+            Run(() => Control<TabControl>("MainTabControl").SelectedIndex = index);
+            return (T)Control<TabPage>("tabPage" + (index + 1)).Controls[0];
+        }
+
         public static JObject Settings
         {
             get { return (JObject)JObject.Parse(File.ReadAllText(StatePath))["settings"]; }
