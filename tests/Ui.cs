@@ -106,6 +106,11 @@ namespace BL280.Tests
             });
         }
 
+        public static List<string> Click2(object owner, string button)
+        {
+            return Run(() => Get<Button>(owner, button).PerformClick());
+        }
+
         /// <summary>Picks the stand-in's port, enters the password and presses 密码验证.</summary>
         public static List<string> Login(string password = "1234")
         {
@@ -122,6 +127,24 @@ namespace BL280.Tests
         {
             Run(() => Control<TabControl>("MainTabControl").SelectedIndex = index);
             return (T)Control<TabPage>("tabPage" + (index + 1)).Controls[0];
+        }
+
+        /// <summary>Waits up to 15 s for a background reader to bring the page to the condition.</summary>
+        public static bool WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 75; i++)
+            {
+                bool done = false;
+                Run(() => done = condition());
+                if (done) return true;
+                Thread.Sleep(200);
+            }
+            return false;
+        }
+
+        public static JObject State
+        {
+            get { return JObject.Parse(File.ReadAllText(StatePath)); }
         }
 
         public static JObject Settings
