@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
@@ -6,8 +7,14 @@ using Xunit;
 namespace BL280.Tests
 {
     /// <summary>配置无线节点 (tab 4) against the stand-in's nodes online.</summary>
-    public class EquipmentTests
+    public class EquipmentTests : IDisposable
     {
+        //离开本页，停止接收线程
+        public void Dispose()
+        {
+            Ui.Page<Basic>(0);
+        }
+
         static string[] Row(DataGridView grid, int i)
         {
             return grid.Rows[i].Cells.Cast<DataGridViewCell>().Select(c => c.Value.ToString()).ToArray();
