@@ -237,7 +237,7 @@ namespace BL280
             // Basic
             // 
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.ClientSize = new System.Drawing.Size(992, 566);
+            this.ClientSize = new System.Drawing.Size(1112, 566);
             this.Controls.Add(this.deviceIdLabel);
             this.Controls.Add(this.deviceIdBox);
             this.Controls.Add(this.deviceNameLabel);

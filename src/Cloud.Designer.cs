@@ -302,7 +302,7 @@ namespace BL280
             // Cloud
             // 
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.ClientSize = new System.Drawing.Size(992, 566);
+            this.ClientSize = new System.Drawing.Size(1112, 566);
             this.Controls.Add(this.aliyunSetLabel);
             this.Controls.Add(this.aliyunSetCombo);
             this.Controls.Add(this.aliHead);

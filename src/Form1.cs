@@ -52,6 +52,8 @@ namespace BL280
             // The port list is filled before the first read. The read is called with a null
             // sender, so only a failure produces a message.
             SerialPortInit();
+            // 先显示当前页（读取前字段为空），读取成功后会重建该页。
+            TabInit(MainTabControl.SelectedIndex);
             ReadtoolStripMenuItem1_Click(null, null);
             serialPwd.Text = Login.pwd;
             nodesEntity.GetNodeType("NodeType.xml");  

@@ -578,7 +578,7 @@ namespace BL280
             // GPRS
             // 
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.ClientSize = new System.Drawing.Size(992, 566);
+            this.ClientSize = new System.Drawing.Size(1112, 566);
             this.Controls.Add(this.ethHead);
             this.Controls.Add(this.netLinkPriorityLabel);
             this.Controls.Add(this.netLinkPriorityCombo);

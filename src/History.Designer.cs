@@ -37,7 +37,7 @@ namespace BL280
             // 
             this.recordGrid.Location = new System.Drawing.Point(10, 50);
             this.recordGrid.Name = "recordGrid";
-            this.recordGrid.Size = new System.Drawing.Size(970, 500);
+            this.recordGrid.Size = new System.Drawing.Size(1090, 500);
             this.recordGrid.TabIndex = 0;
             this.recordGrid.AllowUserToAddRows = false;
             this.recordGrid.AllowUserToDeleteRows = false;
@@ -59,7 +59,7 @@ namespace BL280
             // History
             // 
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.ClientSize = new System.Drawing.Size(992, 566);
+            this.ClientSize = new System.Drawing.Size(1112, 566);
             this.Controls.Add(this.recordGrid);
             this.Controls.Add(this.readBtn);
             this.Name = "History";

@@ -42,7 +42,7 @@ namespace BL280
             // 
             this.nodeGrid.Location = new System.Drawing.Point(10, 10);
             this.nodeGrid.Name = "nodeGrid";
-            this.nodeGrid.Size = new System.Drawing.Size(970, 300);
+            this.nodeGrid.Size = new System.Drawing.Size(1090, 300);
             this.nodeGrid.TabIndex = 0;
             this.nodeGrid.AllowUserToAddRows = false;
             this.nodeGrid.AllowUserToDeleteRows = false;
@@ -100,7 +100,7 @@ namespace BL280
             // Management
             // 
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.ClientSize = new System.Drawing.Size(992, 566);
+            this.ClientSize = new System.Drawing.Size(1112, 566);
             this.Controls.Add(this.nodeGrid);
             this.Controls.Add(this.devNameLabel);
             this.Controls.Add(this.devNameBox);

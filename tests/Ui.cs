@@ -22,6 +22,7 @@ namespace BL280.Tests
         public static readonly List<string> Messages = new List<string>();
         //Form1 启动时显示的提示
         public static List<string> StartMessages;
+        public static Control StartPage;
         //按钮：1 第一个（确定/是），2 第二个（否）
         public static int Answer = 1;
         //文件对话框的回答（完整路径）
@@ -51,6 +52,7 @@ namespace BL280.Tests
                 var main = new Form1();
                 var handle = main.Handle;
                 lock (Messages) StartMessages = Messages.ToList();
+                StartPage = Get<TabPage>(main, "tabPage1").Controls.Cast<Control>().FirstOrDefault();
                 form = main;
                 ready.Set();
                 Application.Run(main);
