@@ -446,9 +446,11 @@ namespace BL280
         private void WritetoolStripMenuItem2_Click(object sender, EventArgs e)
         {
             if (!CheckComIsOK()) return;
+            // 未读取网关参数时没有可保存的数据
+            if (entity.basicRoot == null) { pub.MessageShow("设备保存配置失败", "Device save configuration failed"); return; }
             string SendCmd_Str;  //发送字符串
-            // The else branch runs for every AliyunSet other than 1, including 0. The MQTT id,
-            // user name and password are therefore recomputed on every save.
+            // The MQTT id, user name and password are recomputed for Aliyun (1) and Huawei (2).
+            // With no cloud platform (0) the values read or imported are sent as they are.
             if (entity.basicRoot.MSG.AliyunSet == 1) //阿里云
             {
                 // The port is fixed at 1883. Username is "DeviceName_Could&ProductKey". For
@@ -461,7 +463,7 @@ namespace BL280
                 entity.basicRoot.MSG.MqttPwd = HmacMD5(signCont, entity.basicRoot.MSG.DeviceSecret);
                 entity.basicRoot.MSG.MqttUserName = entity.basicRoot.MSG.DeviceName_Could + "&" + entity.basicRoot.MSG.ProductKey;
             }
-            else //华为云
+            else if (entity.basicRoot.MSG.AliyunSet == 2) //华为云
             {
                 HWGetDevInfo();
             }
@@ -535,7 +537,7 @@ namespace BL280
                     ",GprsServerAckReg:" + entity.basicRoot.MSG.GprsServerAckReg + ",GprsServerKickOff:" + entity.basicRoot.MSG.GprsServerKickOff + ",GprsHeartCont:" + entity.basicRoot.MSG.GprsHeartCont +
                     ",GprsServerAckHeart:" + entity.basicRoot.MSG.GprsServerAckHeart + ",GprsDatType:" + entity.basicRoot.MSG.GprsDatType + ",GprsRegMode:" + entity.basicRoot.MSG.GprsRegMode.ToString() +
                     ",Rj45Mode:" + entity.basicRoot.MSG.Rj45Mode.ToString() + ",Dhcp:" + entity.basicRoot.MSG.DhcpEnabled + ",LocalIp:" + entity.basicRoot.MSG.LocalIp +
-                    ",LocalPort:" + System.Convert.ToInt16(entity.basicRoot.MSG.LocalPort) + ",SubNetMask:" + entity.basicRoot.MSG.SubNetMask + ",GateIp:" + entity.basicRoot.MSG.GateIp +
+                    ",LocalPort:" + System.Convert.ToUInt16(entity.basicRoot.MSG.LocalPort) + ",SubNetMask:" + entity.basicRoot.MSG.SubNetMask + ",GateIp:" + entity.basicRoot.MSG.GateIp +
                     ",DNSIP1:" + entity.basicRoot.MSG.DNSIP1 + ",DNSIP2:" + entity.basicRoot.MSG.DNSIP2 + ",EthTarIP:" + entity.basicRoot.MSG.EthTarIP +
                     ",EthTarTCPPort:" + entity.basicRoot.MSG.EthTarTCPPort + ",EthBeatHeart:" + entity.basicRoot.MSG.EthBeatHeart + ",EthFreeOffline:" + entity.basicRoot.MSG.EthFreeoffline +
                     ",EthRetryCnt:" + entity.basicRoot.MSG.EthRetryCnt + ",EthRegDat:" + entity.basicRoot.MSG.EthRegDat + ",EthServerAckReg:" + entity.basicRoot.MSG.EthServerAckReg +
@@ -621,8 +623,8 @@ namespace BL280
 
         /// <summary>
         /// Sends "11" after confirmation. On success the command prefix is replaced with a fixed
-        /// one, in the layout CheckPwdbtn_Click builds, and the settings are read again. Login.pwd
-        /// is left unchanged.
+        /// one, in the layout CheckPwdbtn_Click builds, Login.pwd becomes the factory password
+        /// that a later save sends, and the settings are read again.
         /// </summary>
         private void ResettoolStripMenuItem4_Click(object sender, EventArgs e)
         {
@@ -636,6 +638,7 @@ namespace BL280
                 {
                     pub.MessageShow("设备恢复出厂设置成功", "The device is restored to factory settings successfully");
                     Login.byte_Send = new List<string> { "23", "31", "32", "33", "34" };
+                    Login.pwd = "1234";
                     ReadtoolStripMenuItem1_Click(null, null);
                 }
                 else
@@ -651,7 +654,7 @@ namespace BL280
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 string filepath = dialog.FileName;
-                string proStr = entity.basicRoot.MSG.password;
+                string proStr = entity.basicRoot?.MSG.password;
                 // A substring test, so any path containing ".xml" passes, such as "a.xml.bak".
                 if (!filepath.Contains(".xml"))
                 {

@@ -79,6 +79,17 @@ namespace BL280.Tests
             Assert.Equal("dev1", (string)s["MqttUserName"]);
             Assert.Equal("dev1_0_0_" + hour, (string)s["MqttDeviceId"]);
             Assert.Equal(Hex(new HMACSHA256(Encoding.UTF8.GetBytes(hour)).ComputeHash(Encoding.UTF8.GetBytes("sec")), "x2"), (string)s["MqttPwd"]);
+
+            //无云平台：MQTT 参数原样保存；本地端口可大于 32767
+            Ui.Run(() => { Msg.AliyunSet = 0; Msg.MqttDeviceId = "c0"; Msg.MqttUserName = "u0"; Msg.MqttPwd = "p0"; Msg.LocalPort = "40000"; });
+            Assert.Equal(new[] { "设备保存配置成功！" }, Ui.Click("toolStripMenuItem2"));
+            s = Ui.Settings;
+            Assert.Equal(new[] { "c0", "u0", "p0" }, new[] { (string)s["MqttDeviceId"], (string)s["MqttUserName"], (string)s["MqttPwd"] });
+            Assert.Equal(40000, (int)s["LocalPort"]);
+
+            //尚未读取网关参数
+            Ui.Run(() => Form1.entity.basicRoot = null);
+            Assert.Equal(new[] { "设备保存配置失败！" }, Ui.Click("toolStripMenuItem2"));
         }
 
         [Fact]
@@ -100,6 +111,11 @@ namespace BL280.Tests
             File.WriteAllText(Path.ChangeExtension(file, ".txt"), "x");
             Ui.FileAnswer = Path.ChangeExtension(file, ".txt");
             Assert.Equal(new[] { "导入的文件不是配置文件！" }, Ui.Click("toolStripMenuItem3"));
+
+            //尚未读取网关参数
+            Ui.Run(() => Form1.entity.basicRoot = null);
+            Ui.FileAnswer = file;
+            Assert.Equal(new[] { "导入配置文件失败！" }, Ui.Click("toolStripMenuItem3"));
         }
 
         [Fact]
@@ -113,10 +129,12 @@ namespace BL280.Tests
         }
 
         [Fact]
-        public void Factory_reset_restores_the_gateway_and_reads_again()
+        public void Factory_reset_restores_the_gateway_reads_again_and_saves_with_the_factory_password()
         {
             Ui.Login();
-            string factory = (string)Ui.Settings["DeviceName"];
+            //网关密码先改为 5678
+            Ui.Run(() => new SerialPortComm().receive(Encoding.ASCII.GetBytes("#1234?password:5678,"), 0));
+            Ui.Login("5678");
             Ui.Run(() => Msg.DeviceName = "重置前");
             Ui.Click("toolStripMenuItem2");
             Assert.Equal("重置前", (string)Ui.Settings["DeviceName"]);
@@ -124,6 +142,7 @@ namespace BL280.Tests
             Assert.Equal("1234", (string)Ui.Settings["password"]);
             Assert.Equal((string)Ui.Settings["DeviceName"], Msg.DeviceName);
             Assert.NotEqual("重置前", Msg.DeviceName);
+            Assert.Equal(new[] { "设备保存配置成功！" }, Ui.Click("toolStripMenuItem2"));
         }
 
         [Fact]
