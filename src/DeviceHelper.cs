@@ -48,6 +48,7 @@ namespace BL280
             messageBoxEx.ShowDialog();
             messageBoxEx.GetClickState();
             messageBoxEx.Close();
+            messageBoxEx.Dispose();
         }
         //双按钮
         private int MessageBoxShow(string str, string tips, string btnTitle1, string btnTitle2)
@@ -59,6 +60,7 @@ namespace BL280
             messageBoxEx.ShowDialog();
             result = messageBoxEx.GetClickState();
             messageBoxEx.Close();
+            messageBoxEx.Dispose();
             return result;
         }
 

@@ -20,6 +20,7 @@ namespace BL280
             //将读取字符以StreamReader
             StreamReader sr = new StreamReader(stream);
             string ret = sr.ReadToEnd();
+            sr.Close();
             return ret;
         }
         

@@ -14,12 +14,13 @@ namespace BL280
 
         public string receive(byte[] m, int waitTim)
         {
+            SerialPort port = null;
             try
             {
                 // Each call opens a new port on the shared static field and closes it again before
                 // returning, so COM_prot must be set before any send and two sends must not
                 // overlap.
-                Port = new SerialPort(COM_prot, 115200, Parity.None, 8, StopBits.One);
+                Port = port = new SerialPort(COM_prot, 115200, Parity.None, 8, StopBits.One);
                 Port.ReadBufferSize = 21474836;
 
                 Port.Open();
@@ -76,7 +77,9 @@ namespace BL280
             catch (Exception)
             {
                 // Every exception, including a port that is busy or missing, becomes "false". A
-                // caller cannot tell this apart from an empty reply, and the port may stay open.
+                // caller cannot tell this apart from an empty reply. The port this call opened is
+                // closed.
+                port?.Close();
                 return "false";
             }
         }
@@ -88,9 +91,10 @@ namespace BL280
         /// </summary>
         public int receive(byte[] m)
         {
+            SerialPort port = null;
             try
             {
-                Port = new SerialPort(COM_prot, 115200, Parity.None, 8, StopBits.One);
+                Port = port = new SerialPort(COM_prot, 115200, Parity.None, 8, StopBits.One);
                 Port.ReadBufferSize = 21474836;
                 Port.Open();
                 Port.DiscardInBuffer();
@@ -120,6 +124,7 @@ namespace BL280
             }
             catch (Exception)
             {
+                port?.Close();
                 return 3;
 
             }
@@ -214,6 +219,7 @@ namespace BL280
                     {
                         sCOMList[i] = (string)keyCom.GetValue(sSubKeys[i]);
                     }
+                    keyCom.Close();
                     return sCOMList;
                 }
                 // Returns null, not an empty array, when the key is missing or cannot be read, so
