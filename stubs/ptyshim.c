@@ -22,12 +22,35 @@
 static dev_t pty_of_fd[MAX_FD];
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 
-static int open_once(const char *name, const char *path, int flags, mode_t mode)
+int close(int fd)
 {
-    int (*real_open)(const char *, int, ...) = (int (*)(const char *, int, ...))dlsym(RTLD_NEXT, name);
-    struct stat st;
-    int fd = real_open(path, flags, mode), i;
+    static int (*real_close)(int);
 
+    if (!real_close)
+        real_close = (int (*)(int))dlsym(RTLD_NEXT, "close");
+    if (fd >= 0 && fd < MAX_FD) {
+        pthread_mutex_lock(&lock);
+        pty_of_fd[fd] = 0;
+        pthread_mutex_unlock(&lock);
+    }
+    return real_close(fd);
+}
+
+int open(const char *path, int flags, ...)
+{
+    static int (*real_open)(const char *, int, ...);
+    va_list ap;
+    mode_t mode = 0;
+    struct stat st;
+    int fd, i;
+
+    va_start(ap, flags);
+    if (flags & (O_CREAT | O_TMPFILE))
+        mode = va_arg(ap, mode_t);
+    va_end(ap);
+    if (!real_open)
+        real_open = (int (*)(const char *, int, ...))dlsym(RTLD_NEXT, "open");
+    fd = real_open(path, flags, mode);
     if (fd < 0 || fd >= MAX_FD || fstat(fd, &st) < 0 || !S_ISCHR(st.st_mode) ||
         major(st.st_rdev) < 136 || major(st.st_rdev) > 143)
         return fd;
@@ -39,47 +62,13 @@ static int open_once(const char *name, const char *path, int flags, mode_t mode)
     pthread_mutex_unlock(&lock);
     if (i == MAX_FD)
         return fd;
-    ((int (*)(int))dlsym(RTLD_NEXT, "close"))(fd);
+    close(fd);
     errno = EBUSY;
     return -1;
 }
 
-static mode_t mode_of(int flags, va_list ap)
-{
-    return (flags & (O_CREAT | O_TMPFILE)) ? va_arg(ap, mode_t) : 0;
-}
-
-int open(const char *path, int flags, ...)
-{
-    va_list ap;
-    mode_t mode;
-
-    va_start(ap, flags);
-    mode = mode_of(flags, ap);
-    va_end(ap);
-    return open_once("open", path, flags, mode);
-}
-
-int open64(const char *path, int flags, ...)
-{
-    va_list ap;
-    mode_t mode;
-
-    va_start(ap, flags);
-    mode = mode_of(flags, ap);
-    va_end(ap);
-    return open_once("open64", path, flags, mode);
-}
-
-int close(int fd)
-{
-    if (fd >= 0 && fd < MAX_FD) {
-        pthread_mutex_lock(&lock);
-        pty_of_fd[fd] = 0;
-        pthread_mutex_unlock(&lock);
-    }
-    return ((int (*)(int))dlsym(RTLD_NEXT, "close"))(fd);
-}
+/* On a 64-bit system open64 is open. */
+int open64(const char *path, int flags, ...) __attribute__((alias("open")));
 
 int ioctl(int fd, unsigned long request, ...)
 {
